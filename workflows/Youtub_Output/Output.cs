@@ -1,0 +1,6 @@
+namespace Youtub
+{
+    public class Output : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Youtub
+{
+    public class Play_List_Excution : System.Activities.Activity
+    {
+    }
+}

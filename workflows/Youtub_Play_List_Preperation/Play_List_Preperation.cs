@@ -1,0 +1,6 @@
+namespace Youtub
+{
+    public class Play_List_Preperation : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Youtub
+{
+    public class StateMachine : System.Activities.Activity
+    {
+    }
+}

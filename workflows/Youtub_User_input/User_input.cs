@@ -1,0 +1,6 @@
+namespace Youtub
+{
+    public class User_input : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Youtub
+{
+    public class Youtub_Settings : System.Activities.Activity
+    {
+    }
+}

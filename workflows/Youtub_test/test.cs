@@ -1,0 +1,6 @@
+namespace Youtub
+{
+    public class test : System.Activities.Activity
+    {
+    }
+}
