@@ -1,4 +1,3 @@
-using System.Activities;
 namespace UiPath
 {
     public static class MapFilePathToActivity_93063903935340c8aab522ec692cb083
